@@ -517,9 +517,9 @@ namespace Path_Loss_Models
             // change between urban, suburban and rural.
             A = 44.49 * Math.Log10(this.getFrequency()) - 4.78 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            // The log of (11.75 * MS) squared equals 2 * log10(11.75 * MS). An MS of zero makes
-            // the log -Infinity, so the stored result becomes +Infinity.
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * Math.Log10(11.75 * this.getMS() * (11.75 * this.getMS())) + A;
+            // The mobile-height term uses log10(11.75 * MS) squared. An MS of zero makes the log
+            // -Infinity, so the stored result becomes -Infinity.
+            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
             this.setPathLoss(d0);
         }
@@ -538,7 +538,7 @@ namespace Path_Loss_Models
 
             A = 44.49 * Math.Log10(this.getFrequency()) - 4.78 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * Math.Log10(11.75 * this.getMS() * (11.75 * this.getMS())) + A;
+            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
             this.setPathLoss(d0);
         }
@@ -557,7 +557,7 @@ namespace Path_Loss_Models
 
             A = 44.49 * Math.Log10(this.getFrequency()) - 4.78 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * Math.Log10(11.75 * this.getMS() * (11.75 * this.getMS())) + A;
+            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
             this.setPathLoss(d0);
         }

@@ -41,9 +41,9 @@ namespace Path_Loss_Models.Tests
         [InlineData(12, "900", "146.74 dB")]
         [InlineData(13, "900", "308.52 dB")]
         [InlineData(14, "900", "299.15 dB")]
-        [InlineData(15, "900", "142.88 dB")]
-        [InlineData(16, "900", "161.53 dB")]
-        [InlineData(17, "900", "173.82 dB")]
+        [InlineData(15, "900", "145.12 dB")]
+        [InlineData(16, "900", "163.78 dB")]
+        [InlineData(17, "900", "176.06 dB")]
         [InlineData(2, "200", "117.37 dB")]
         public void EachModelShowsItsPathLoss(int model, string frequency, string expected)
         {
