@@ -227,7 +227,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for Okumura-Hata Model Suburban Area
         /// </summary>
-        public void hataModelSubrban()
+        public void hataModelSuburban()
         {
             double result = 0;
 
@@ -256,7 +256,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for COST-231 Model Small City
         /// </summary>
-        public void cosT231ModelSmallCity()
+        public void cost231ModelSmallCity()
         {
             double result = 0;
             double MSfinal = 0;
@@ -276,7 +276,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for COST-231 Model Large City
         /// </summary>
-        public void cosT231ModelLargeCity()
+        public void cost231ModelLargeCity()
         {
             double result = 0;
             double MSfinal = 0;
@@ -301,7 +301,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for COST-231 Model Small City and Medium sized City with metropolitan
         /// </summary>
-        public void cosT231ModelSmallCityCenter()
+        public void cost231ModelSmallCityCenter()
         {
             double result = 0;
             double MSfinal = 0;
@@ -316,7 +316,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for COST-231 Model Large City and Medium sized City with metropolitan
         /// </summary>
-        public void cosT231ModelLargeCityCenter()
+        public void cost231ModelLargeCityCenter()
         {
             double result = 0;
             double MSfinal = 0;
@@ -452,7 +452,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for ECC-33 Model Medium Urban Area
         /// </summary>
-        public void eCC_33ModelMediumCity()
+        public void ecc33ModelMediumCity()
         {
             double AM_50 = 0;
             double G_teDb = 0;
@@ -478,7 +478,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for ECC-33 Model Large Urban Area
         /// </summary>
-        public void eCC_33ModelLargeCity()
+        public void ecc33ModelLargeCity()
         {
             double AM_50 = 0;
             double G_teDb = 0;
@@ -527,7 +527,7 @@ namespace Path_Loss_Models
         /// <summary>
         /// Formula for Ericsson Propagation Model Sub-urban Terrain
         /// </summary>
-        public void ericssonModelSunurban()
+        public void ericssonModelSuburban()
         {
             double a0 = 43.20;
             double a1 = 68.93;
