@@ -454,23 +454,23 @@ namespace Path_Loss_Models
         /// </summary>
         public void ecc33ModelMediumCity()
         {
-            double AM_50 = 0;
-            double G_teDb = 0;
-            double G_reDb = 0;
-            double MT_50 = 0;
+            double freeSpaceLoss = 0;
+            double medianLoss = 0;
+            double bsHeightGain = 0;
+            double msHeightGain = 0;
             double f_50 = 0;
 
-            AM_50 = 92.4 + 20 * Math.Log10(this.getDistance()) + 20 * Math.Log10(this.getFrequency());
+            freeSpaceLoss = 92.4 + 20 * Math.Log10(this.getDistance()) + 20 * Math.Log10(this.getFrequency());
 
-            G_teDb = 20.41 + 9.83 * Math.Log10(this.getDistance()) + 7.894 * Math.Log10(this.getFrequency()) + 9.56 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
+            medianLoss = 20.41 + 9.83 * Math.Log10(this.getDistance()) + 7.894 * Math.Log10(this.getFrequency()) + 9.56 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
             // This term is zero when BS is 200. It is negative below 200 and positive above 200.
-            G_reDb = (Math.Log10(this.getBS() / (double)200)) * (13.958 + 5.8 * (Math.Log10(this.getDistance()) * Math.Log10(this.getDistance())));
+            bsHeightGain = (Math.Log10(this.getBS() / 200)) * (13.958 + 5.8 * (Math.Log10(this.getDistance()) * Math.Log10(this.getDistance())));
 
-            // MT_50 is zero when log10(MS) equals 0.585, which is an MS of about 3.85.
-            MT_50 = (42.57 + 13.7 * Math.Log10(this.getFrequency())) * (Math.Log10(this.getMS()) - 0.585);
+            // msHeightGain is zero when log10(MS) equals 0.585, which is an MS of about 3.85.
+            msHeightGain = (42.57 + 13.7 * Math.Log10(this.getFrequency())) * (Math.Log10(this.getMS()) - 0.585);
 
-            f_50 = AM_50 + G_teDb - G_reDb - MT_50;
+            f_50 = freeSpaceLoss + medianLoss - bsHeightGain - msHeightGain;
 
             this.setPathLoss(f_50);
         }
@@ -480,23 +480,23 @@ namespace Path_Loss_Models
         /// </summary>
         public void ecc33ModelLargeCity()
         {
-            double AM_50 = 0;
-            double G_teDb = 0;
-            double G_reDb = 0;
-            double MT_50 = 0;
+            double freeSpaceLoss = 0;
+            double medianLoss = 0;
+            double bsHeightGain = 0;
+            double msHeightGain = 0;
             double f_50 = 0;
 
-            AM_50 = 92.4 + 20 * Math.Log10(this.getDistance()) + 20 * Math.Log10(this.getFrequency());
+            freeSpaceLoss = 92.4 + 20 * Math.Log10(this.getDistance()) + 20 * Math.Log10(this.getFrequency());
 
-            G_teDb = 20.41 + 9.83 * Math.Log10(this.getDistance()) + 7.894 * Math.Log10(this.getFrequency()) + 9.56 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
+            medianLoss = 20.41 + 9.83 * Math.Log10(this.getDistance()) + 7.894 * Math.Log10(this.getFrequency()) + 9.56 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            G_reDb = (Math.Log10(this.getBS() / (double)200)) * (13.958 + 5.8 * (Math.Log10(this.getDistance()) * Math.Log10(this.getDistance())));
+            bsHeightGain = (Math.Log10(this.getBS() / 200)) * (13.958 + 5.8 * (Math.Log10(this.getDistance()) * Math.Log10(this.getDistance())));
 
             // Unlike the medium-city variant, this correction is linear in MS and is zero at an MS
             // of about 2.453.
-            MT_50 = 0.759 * this.getMS() - 1.862;
+            msHeightGain = 0.759 * this.getMS() - 1.862;
 
-            f_50 = AM_50 + G_teDb - G_reDb - MT_50;
+            f_50 = freeSpaceLoss + medianLoss - bsHeightGain - msHeightGain;
 
             this.setPathLoss(f_50);
         }
