@@ -511,7 +511,7 @@ namespace Path_Loss_Models
             double a2 = 12.0;
             double a3 = 0.1;
             double A = 0;
-            double d0 = 0;
+            double result = 0;
 
             // A is a frequency-only term shared by all three Ericsson variants. Only a0 and a1
             // change between urban, suburban and rural.
@@ -519,9 +519,9 @@ namespace Path_Loss_Models
 
             // The mobile-height term uses log10(11.75 * MS) squared. An MS of zero makes the log
             // -Infinity, so the stored result becomes -Infinity.
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
+            result = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
-            this.setPathLoss(d0);
+            this.setPathLoss(result);
         }
 
         /// <summary>
@@ -534,13 +534,13 @@ namespace Path_Loss_Models
             double a2 = 12.0;
             double a3 = 0.1;
             double A = 0;
-            double d0 = 0;
+            double result = 0;
 
             A = 44.49 * Math.Log10(this.getFrequency()) - 4.78 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
+            result = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
-            this.setPathLoss(d0);
+            this.setPathLoss(result);
         }
 
         /// <summary>
@@ -553,13 +553,13 @@ namespace Path_Loss_Models
             double a2 = 12.0;
             double a3 = 0.1;
             double A = 0;
-            double d0 = 0;
+            double result = 0;
 
             A = 44.49 * Math.Log10(this.getFrequency()) - 4.78 * (Math.Log10(this.getFrequency()) * Math.Log10(this.getFrequency()));
 
-            d0 = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
+            result = a0 + a1 * Math.Log10(this.getDistance()) + a2 * Math.Log10(this.getBS()) + a3 * Math.Log10(this.getBS()) * Math.Log10(this.getDistance()) - 3.2 * (Math.Log10(11.75 * this.getMS()) * Math.Log10(11.75 * this.getMS())) + A;
 
-            this.setPathLoss(d0);
+            this.setPathLoss(result);
         }
     }
 }
