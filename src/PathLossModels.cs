@@ -20,7 +20,7 @@ namespace Path_Loss_Models
 
         private double MS;
 
-        private double antinaCF;
+        private double antennaCF;
 
         private double buildingHeight;
 
@@ -112,20 +112,20 @@ namespace Path_Loss_Models
         }
 
         /// <summary>
-        /// Getter for AntinaCF
+        /// Getter for AntennaCF
         /// </summary>
-        /// <returns>antinaCF</returns>
-        public double getAntinaCF()
+        /// <returns>antennaCF</returns>
+        public double getAntennaCF()
         {
-            return this.antinaCF;
+            return this.antennaCF;
         }
 
         /// <summary>
-        /// Setter for AntinaCF
+        /// Setter for AntennaCF
         /// </summary>
-        public void setAntinaCF(double antinaCF)
+        public void setAntennaCF(double antennaCF)
         {
-            this.antinaCF = antinaCF;
+            this.antennaCF = antennaCF;
         }
 
         /// <summary>
